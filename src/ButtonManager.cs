@@ -1,0 +1,5 @@
+public class ButtonManager
+{
+    public static int buttonsDole;
+    public static int settingsDole;
+}
