@@ -1,4 +1,4 @@
-// Stand-in for Unity: just what LoadingScene needs to run.
+// Stand-in for Unity: what LoadingScene needs to run.
 using System.Collections;
 using System.Collections.Generic;
 
@@ -36,14 +36,18 @@ public class MonoBehaviour
     public static void StartCoroutine(IEnumerator routine)
     {
         if (routine.MoveNext())
+        {
             running.Add((routine, time + ((WaitForSeconds)routine.Current).seconds));
+        }
     }
 
     public static void RunFrame(float seconds)
     {
         time += seconds;
-        foreach (var coroutine in running.ToArray())
-            if (coroutine.until <= time && running.Remove(coroutine))
-                StartCoroutine(coroutine.routine);
+        foreach (var coroutine in running.FindAll(due => due.until <= time))
+        {
+            running.Remove(coroutine);
+            StartCoroutine(coroutine.routine);
+        }
     }
 }
